@@ -55,7 +55,7 @@ namespace DraveLin.LgMgrCenterDOTDLL {
 					digitCount = System.Convert.ToInt16(codeInfos.ToString().Substring(0, 1));
 					offset = System.Convert.ToInt16(codeInfos.ToString().Substring(1, 1));
 					codeInfos.Remove(0, 2);
-					decoded.Append((char)(System.Convert.ToInt16(codes.ToString().Substring(0, digitCount)) - offset));
+					decoded.Append((char)(System.Convert.ToInt32(codes.ToString().Substring(0, digitCount)) - offset));
 					codes.Remove(0, digitCount);
 				}
 				result = decoded.ToString();

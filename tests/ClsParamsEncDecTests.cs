@@ -9,7 +9,7 @@ namespace DraveLin.LgMgrCenterDOTDLL {
 		}
 		[Fact]
 		public void DecryptGivesTrimmedOriginal() {
-			Assert.Equal("user=admin&pwd=123", ClsParamsEncDec.LgMgr_ParamDecrypt(ClsParamsEncDec.LgMgr_ParamEncrypt(" user=admin&pwd=123 ")));
+			Assert.Equal("user=驗證&pwd=123", ClsParamsEncDec.LgMgr_ParamDecrypt(ClsParamsEncDec.LgMgr_ParamEncrypt(" user=驗證&pwd=123 ")));
 			Assert.Equal("hello", ClsParamsEncDec.LgMgr_ParamDecrypt("1611210351151161133832373832"));
 		}
 		[Fact]
