@@ -17,7 +17,7 @@ namespace DraveLin.LgMgrCenterDOTDLL {
 				System.Random random = new System.Random();
 				for (index = 0; index < length; index++) {
 					offset = random.Next(0, 9);
-					code = ((int) SourceStr[index]) + offset;
+					code = SourceStr[index] + offset;
 					codes.Append(code.ToString());
 					codeInfos.Append((code.ToString().Length * 10 + offset).ToString());
 				}
