@@ -22,9 +22,8 @@ namespace DraveLin.LgMgrCenterDOTDLL {
 					codeInfos.Append((code.ToString().Length * 10 + offset).ToString());
 				}
 				body = codes.Append(codeInfos.ToString()).ToString();
-				index = length.ToString().Length;
 				offset = random.Next(0, Math.Min(9, body.Length + 1));
-				result = (index * 10 + offset).ToString() + body.Substring(0, offset) + length.ToString() + body.Substring(offset);
+				result = (length.ToString().Length * 10 + offset).ToString() + body.Substring(0, offset) + length.ToString() + body.Substring(offset);
 			} catch (System.Exception) {
 				result = "";
 			}
