@@ -50,7 +50,7 @@ namespace DraveLin.LgMgrCenterDOTDLL {
 				System.Text.StringBuilder codeInfos = new System.Text.StringBuilder();
 				codeInfos.Append(body.Substring(body.Length - length * 2));
 				System.Text.StringBuilder decoded = new System.Text.StringBuilder();
-				for (position = 0; position < length; position++) {
+				for (int index = 0; index < length; index++) {
 					digitCount = System.Convert.ToInt16(codeInfos.ToString().Substring(0, 1));
 					offset = System.Convert.ToInt16(codeInfos.ToString().Substring(1, 1));
 					codeInfos.Remove(0, 2);
